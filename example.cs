@@ -1,0 +1,3 @@
+#:project src
+Console.WriteLine(GPGSIds.achievement_1);
+Console.WriteLine(GPGSIds.leaderboard_best_score);
